@@ -14,7 +14,7 @@ using System.Drawing.Imaging;
 
 namespace MyInstaller {
   public partial class Frm_用户反馈 : Form {
-    private com.norvovan.www.MyService myService=new MyInstaller.com.norvovan.www.MyService();
+    private com.norvovan.www.MyService myService=new com.norvovan.www.MyService();
     [DllImport("user32.dll", CharSet = CharSet.Auto, ExactSpelling = true)]
     public static extern IntPtr GetFocus();
     [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]

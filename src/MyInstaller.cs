@@ -67,6 +67,7 @@ namespace MyInstaller
 		{
 			// Runs before files are removed, so running database processes do not hold them open.
 			do_强制关闭正在运行的迷你SQL();
+			new Frm_用户反馈().ShowDialog();
 		}
 		/// <summary>
 		/// 用来强制关闭正在运行的迷你SQL程序
