@@ -65,9 +65,11 @@ namespace MyInstaller {
         rb_价格.Font = rb_加粗.Font;
         txt_价格_建议.Focus();
       }
-      if (rb_功能.Checked && rb_功能_其他.Checked) {
+      if (rb_功能.Checked) {
         rb_功能.Font = rb_加粗.Font;
-        txt_其他功能.Focus();
+        if (rb_功能_其他.Checked) {
+          txt_其他功能.Focus();
+        }
       }
     }
 

@@ -90,10 +90,12 @@ namespace MyInstaller
 					if (p.MainModule.FileName.ToLower() == exePath.ToLower())
 					{					
 						p.Kill();
+						p.WaitForExit();
 					}
 					if (p.MainModule.FileName.ToLower() == exePath1.ToLower())
 					{
 						p.Kill();
+						p.WaitForExit();
 					}
 				}
 				catch

@@ -50,6 +50,13 @@ public class FeedbackFormTests {
       Assert.False(Find<Panel>(f, p).Visible);
     Assert.True(Find<RadioButton>(f, "rb_价格").Font.Bold);
     Assert.False(Find<RadioButton>(f, "rb_其他").Font.Bold);
+
+    Find<RadioButton>(f, "rb_功能").Checked = true;
+    Find<RadioButton>(f, "rb_功能_财务管理功能不全").Checked = true;
+    Find<RadioButton>(f, "rb_价格").Checked = true;
+    Find<RadioButton>(f, "rb_功能").Checked = true;
+    Pump(100);
+    Assert.True(Find<RadioButton>(f, "rb_功能").Font.Bold);
     f.Close();
   }
 
