@@ -17,8 +17,8 @@ namespace MyInstaller {
     private com.norvovan.www.MyService myService=new com.norvovan.www.MyService();
     [DllImport("user32.dll", CharSet = CharSet.Auto, ExactSpelling = true)]
     public static extern IntPtr GetFocus();
-    [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
-    public static extern bool SetFocus(IntPtr hWnd);
+    [DllImport("user32.dll")]
+    public static extern bool SetForegroundWindow(IntPtr hWnd);
     public IntPtr han;
     public Frm_用户反馈() {
       InitializeComponent();
@@ -75,11 +75,11 @@ namespace MyInstaller {
 
     /// <summary>
     /// Runs on every timer tick: pulls the form back to the foreground whenever another window has
-    /// focus (SetFocus is bound to SetForegroundWindow) and undoes any minimize.
+    /// focus and undoes any minimize.
     /// </summary>
     private void timer1_Tick(object sender, EventArgs e) {
       if (han != GetFocus()) {
-        SetFocus(han);
+        SetForegroundWindow(han);
       }
       WindowState = FormWindowState.Normal;
     }
