@@ -151,8 +151,8 @@ namespace MyInstaller {
     }
 
     /// <summary>
-    /// Uses the creation date of the log folder next to the assembly. Returns an empty string if
-    /// the folder is missing or any step fails.
+    /// Uses the creation date of the log folder next to the assembly. A missing folder gives the
+    /// file time origin, 1601-01-01 UTC in local time; an empty string comes back if a step fails.
     /// </summary>
     private string get_安装日期() {
       string re = "";
